@@ -25,7 +25,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // IL, and that reference keeps the operator through stripping. The local only receives
             // the result; the call is what keeps the operator.
             bool __returns_public_static_System_Boolean_UnityEngine_Object_op_Equality_UnityEngine_Object_x_UnityEngine_Object_y__ =
-                 global::UnityEngine.Object.op_Equality(arg0,arg1);
+                 arg0 == arg1;
 
             // Constructing StaticFunctionInvoker closed over Object, Object and bool makes IL2CPP
             // generate native code for that exact generic instantiation. Under AOT there is no JIT
@@ -57,7 +57,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The direct call is the reference that keeps UnityEngine.Object.op_Inequality in the
             // build.
             bool __returns_public_static_System_Boolean_UnityEngine_Object_op_Inequality_UnityEngine_Object_x_UnityEngine_Object_y__ =
-                 global::UnityEngine.Object.op_Inequality(arg0,arg1);
+                 arg0 != arg1;
 
             // This is the same closed invoker type as in the equality stub. Each stub constructs
             // it itself, so deleting any single stub still leaves the type referenced by the rest.
@@ -106,7 +106,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
 
             bool __returns_public_static_System_Boolean_UnityEngine_Object_op_Equality_UnityEngine_Object_x_UnityEngine_Object_y__ =
-                 global::UnityEngine.Object.op_Equality(arg0,arg1);
+                 arg0 == arg1;
 
             var __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Equality_UnityEngine_Object_x_UnityEngine_Object_y__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null); // if you get an error here, make sure the paremeters are not nullable (add ? if it is an option)
             __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Equality_UnityEngine_Object_x_UnityEngine_Object_y__.Invoke(null,arg0,arg1);
@@ -126,7 +126,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
 
             bool __returns_public_static_System_Boolean_UnityEngine_Object_op_Inequality_UnityEngine_Object_x_UnityEngine_Object_y__ =
-                 global::UnityEngine.Object.op_Inequality(arg0,arg1);
+                 arg0 != arg1;
 
             var __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Inequality_UnityEngine_Object_x_UnityEngine_Object_y__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null); // if you get an error here, make sure the paremeters are not nullable (add ? if it is an option)
             __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Inequality_UnityEngine_Object_x_UnityEngine_Object_y__.Invoke(null,arg0,arg1);
@@ -166,7 +166,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
 
             bool __returns_public_static_System_Boolean_UnityEngine_Object_op_Equality_UnityEngine_Object_x_UnityEngine_Object_y__ =
-                 global::UnityEngine.Object.op_Equality(arg0,arg1);
+                 arg0 == arg1;
 
             var __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Equality_UnityEngine_Object_x_UnityEngine_Object_y__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null); // if you get an error here, make sure the paremeters are not nullable (add ? if it is an option)
             __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Equality_UnityEngine_Object_x_UnityEngine_Object_y__.Invoke(null,arg0,arg1);
@@ -186,7 +186,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
 
             bool __returns_public_static_System_Boolean_UnityEngine_Object_op_Inequality_UnityEngine_Object_x_UnityEngine_Object_y__ =
-                 global::UnityEngine.Object.op_Inequality(arg0,arg1);
+                 arg0 != arg1;
 
             var __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Inequality_UnityEngine_Object_x_UnityEngine_Object_y__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null); // if you get an error here, make sure the paremeters are not nullable (add ? if it is an option)
             __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Inequality_UnityEngine_Object_x_UnityEngine_Object_y__.Invoke(null,arg0,arg1);
@@ -225,7 +225,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
 
             bool __returns_public_static_System_Boolean_UnityEngine_Object_op_Equality_UnityEngine_Object_x_UnityEngine_Object_y__ =
-                 global::UnityEngine.Object.op_Equality(arg0,arg1);
+                 arg0 == arg1;
 
             var __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Equality_UnityEngine_Object_x_UnityEngine_Object_y__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null); // if you get an error here, make sure the paremeters are not nullable (add ? if it is an option)
             __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Equality_UnityEngine_Object_x_UnityEngine_Object_y__.Invoke(null,arg0,arg1);
@@ -245,7 +245,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
 
             bool __returns_public_static_System_Boolean_UnityEngine_Object_op_Inequality_UnityEngine_Object_x_UnityEngine_Object_y__ =
-                 global::UnityEngine.Object.op_Inequality(arg0,arg1);
+                 arg0 != arg1;
 
             var __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Inequality_UnityEngine_Object_x_UnityEngine_Object_y__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null); // if you get an error here, make sure the paremeters are not nullable (add ? if it is an option)
             __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Inequality_UnityEngine_Object_x_UnityEngine_Object_y__.Invoke(null,arg0,arg1);
@@ -284,7 +284,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
 
             bool __returns_public_static_System_Boolean_UnityEngine_Object_op_Equality_UnityEngine_Object_x_UnityEngine_Object_y__ =
-                 global::UnityEngine.Object.op_Equality(arg0,arg1);
+                 arg0 == arg1;
 
             var __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Equality_UnityEngine_Object_x_UnityEngine_Object_y__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null); // if you get an error here, make sure the paremeters are not nullable (add ? if it is an option)
             __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Equality_UnityEngine_Object_x_UnityEngine_Object_y__.Invoke(null,arg0,arg1);
@@ -304,7 +304,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
 
             bool __returns_public_static_System_Boolean_UnityEngine_Object_op_Inequality_UnityEngine_Object_x_UnityEngine_Object_y__ =
-                 global::UnityEngine.Object.op_Inequality(arg0,arg1);
+                 arg0 != arg1;
 
             var __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Inequality_UnityEngine_Object_x_UnityEngine_Object_y__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null); // if you get an error here, make sure the paremeters are not nullable (add ? if it is an option)
             __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Inequality_UnityEngine_Object_x_UnityEngine_Object_y__.Invoke(null,arg0,arg1);
@@ -343,7 +343,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
 
             bool __returns_public_static_System_Boolean_UnityEngine_Object_op_Equality_UnityEngine_Object_x_UnityEngine_Object_y__ =
-                 global::UnityEngine.Object.op_Equality(arg0,arg1);
+                 arg0 == arg1;
 
             var __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Equality_UnityEngine_Object_x_UnityEngine_Object_y__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null); // if you get an error here, make sure the paremeters are not nullable (add ? if it is an option)
             __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Equality_UnityEngine_Object_x_UnityEngine_Object_y__.Invoke(null,arg0,arg1);
@@ -363,7 +363,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
 
             bool __returns_public_static_System_Boolean_UnityEngine_Object_op_Inequality_UnityEngine_Object_x_UnityEngine_Object_y__ =
-                 global::UnityEngine.Object.op_Inequality(arg0,arg1);
+                 arg0 != arg1;
 
             var __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Inequality_UnityEngine_Object_x_UnityEngine_Object_y__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null); // if you get an error here, make sure the paremeters are not nullable (add ? if it is an option)
             __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Inequality_UnityEngine_Object_x_UnityEngine_Object_y__.Invoke(null,arg0,arg1);
@@ -402,7 +402,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
 
             bool __returns_public_static_System_Boolean_UnityEngine_Object_op_Equality_UnityEngine_Object_x_UnityEngine_Object_y__ =
-                 global::UnityEngine.Object.op_Equality(arg0,arg1);
+                 arg0 == arg1;
 
             var __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Equality_UnityEngine_Object_x_UnityEngine_Object_y__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null); // if you get an error here, make sure the paremeters are not nullable (add ? if it is an option)
             __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Equality_UnityEngine_Object_x_UnityEngine_Object_y__.Invoke(null,arg0,arg1);
@@ -422,7 +422,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
 
             bool __returns_public_static_System_Boolean_UnityEngine_Object_op_Inequality_UnityEngine_Object_x_UnityEngine_Object_y__ =
-                 global::UnityEngine.Object.op_Inequality(arg0,arg1);
+                 arg0 != arg1;
 
             var __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Inequality_UnityEngine_Object_x_UnityEngine_Object_y__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null); // if you get an error here, make sure the paremeters are not nullable (add ? if it is an option)
             __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Inequality_UnityEngine_Object_x_UnityEngine_Object_y__.Invoke(null,arg0,arg1);
@@ -460,7 +460,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
 
             bool __returns_public_static_System_Boolean_UnityEngine_Object_op_Equality_UnityEngine_Object_x_UnityEngine_Object_y__ =
-                 global::UnityEngine.Object.op_Equality(arg0,arg1);
+                 arg0 == arg1;
 
             var __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Equality_UnityEngine_Object_x_UnityEngine_Object_y__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null); // if you get an error here, make sure the paremeters are not nullable (add ? if it is an option)
             __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Equality_UnityEngine_Object_x_UnityEngine_Object_y__.Invoke(null,arg0,arg1);
@@ -479,7 +479,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
 
             bool __returns_public_static_System_Boolean_UnityEngine_Object_op_Inequality_UnityEngine_Object_x_UnityEngine_Object_y__ =
-                 global::UnityEngine.Object.op_Inequality(arg0,arg1);
+                 arg0 != arg1;
 
             var __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Inequality_UnityEngine_Object_x_UnityEngine_Object_y__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null); // if you get an error here, make sure the paremeters are not nullable (add ? if it is an option)
             __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Inequality_UnityEngine_Object_x_UnityEngine_Object_y__.Invoke(null,arg0,arg1);
@@ -519,7 +519,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
 
             bool __returns_public_static_System_Boolean_UnityEngine_Object_op_Equality_UnityEngine_Object_x_UnityEngine_Object_y__ =
-                 global::UnityEngine.Object.op_Equality(arg0,arg1);
+                 arg0 == arg1;
 
             var __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Equality_UnityEngine_Object_x_UnityEngine_Object_y__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null); // if you get an error here, make sure the paremeters are not nullable (add ? if it is an option)
             __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Equality_UnityEngine_Object_x_UnityEngine_Object_y__.Invoke(null,arg0,arg1);
@@ -539,7 +539,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
 
             bool __returns_public_static_System_Boolean_UnityEngine_Object_op_Inequality_UnityEngine_Object_x_UnityEngine_Object_y__ =
-                 global::UnityEngine.Object.op_Inequality(arg0,arg1);
+                 arg0 != arg1;
 
             var __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Inequality_UnityEngine_Object_x_UnityEngine_Object_y__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null); // if you get an error here, make sure the paremeters are not nullable (add ? if it is an option)
             __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Inequality_UnityEngine_Object_x_UnityEngine_Object_y__.Invoke(null,arg0,arg1);
@@ -578,7 +578,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
 
             bool __returns_public_static_System_Boolean_UnityEngine_Object_op_Equality_UnityEngine_Object_x_UnityEngine_Object_y__ =
-                 global::UnityEngine.Object.op_Equality(arg0,arg1);
+                 arg0 == arg1;
 
             var __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Equality_UnityEngine_Object_x_UnityEngine_Object_y__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null); // if you get an error here, make sure the paremeters are not nullable (add ? if it is an option)
             __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Equality_UnityEngine_Object_x_UnityEngine_Object_y__.Invoke(null,arg0,arg1);
@@ -598,7 +598,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
 
             bool __returns_public_static_System_Boolean_UnityEngine_Object_op_Inequality_UnityEngine_Object_x_UnityEngine_Object_y__ =
-                 global::UnityEngine.Object.op_Inequality(arg0,arg1);
+                 arg0 != arg1;
 
             var __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Inequality_UnityEngine_Object_x_UnityEngine_Object_y__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null); // if you get an error here, make sure the paremeters are not nullable (add ? if it is an option)
             __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Inequality_UnityEngine_Object_x_UnityEngine_Object_y__.Invoke(null,arg0,arg1);
@@ -636,7 +636,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
 
             bool __returns_public_static_System_Boolean_UnityEngine_Object_op_Equality_UnityEngine_Object_x_UnityEngine_Object_y__ =
-                 global::UnityEngine.Object.op_Equality(arg0,arg1);
+                 arg0 == arg1;
 
             var __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Equality_UnityEngine_Object_x_UnityEngine_Object_y__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null); // if you get an error here, make sure the paremeters are not nullable (add ? if it is an option)
             __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Equality_UnityEngine_Object_x_UnityEngine_Object_y__.Invoke(null,arg0,arg1);
@@ -655,7 +655,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
 
             bool __returns_public_static_System_Boolean_UnityEngine_Object_op_Inequality_UnityEngine_Object_x_UnityEngine_Object_y__ =
-                 global::UnityEngine.Object.op_Inequality(arg0,arg1);
+                 arg0 != arg1;
 
             var __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Inequality_UnityEngine_Object_x_UnityEngine_Object_y__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null); // if you get an error here, make sure the paremeters are not nullable (add ? if it is an option)
             __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Inequality_UnityEngine_Object_x_UnityEngine_Object_y__.Invoke(null,arg0,arg1);
@@ -694,7 +694,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
 
             bool __returns_public_static_System_Boolean_UnityEngine_Object_op_Equality_UnityEngine_Object_x_UnityEngine_Object_y__ =
-                 global::UnityEngine.Object.op_Equality(arg0,arg1);
+                 arg0 == arg1;
 
             var __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Equality_UnityEngine_Object_x_UnityEngine_Object_y__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null); // if you get an error here, make sure the paremeters are not nullable (add ? if it is an option)
             __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Equality_UnityEngine_Object_x_UnityEngine_Object_y__.Invoke(null,arg0,arg1);
@@ -714,7 +714,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
 
             bool __returns_public_static_System_Boolean_UnityEngine_Object_op_Inequality_UnityEngine_Object_x_UnityEngine_Object_y__ =
-                 global::UnityEngine.Object.op_Inequality(arg0,arg1);
+                 arg0 != arg1;
 
             var __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Inequality_UnityEngine_Object_x_UnityEngine_Object_y__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null); // if you get an error here, make sure the paremeters are not nullable (add ? if it is an option)
             __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Inequality_UnityEngine_Object_x_UnityEngine_Object_y__.Invoke(null,arg0,arg1);
@@ -753,7 +753,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
 
             bool __returns_public_static_System_Boolean_UnityEngine_Object_op_Equality_UnityEngine_Object_x_UnityEngine_Object_y__ =
-                 global::UnityEngine.Object.op_Equality(arg0,arg1);
+                 arg0 == arg1;
 
             var __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Equality_UnityEngine_Object_x_UnityEngine_Object_y__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null); // if you get an error here, make sure the paremeters are not nullable (add ? if it is an option)
             __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Equality_UnityEngine_Object_x_UnityEngine_Object_y__.Invoke(null,arg0,arg1);
@@ -773,7 +773,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
 
             bool __returns_public_static_System_Boolean_UnityEngine_Object_op_Inequality_UnityEngine_Object_x_UnityEngine_Object_y__ =
-                 global::UnityEngine.Object.op_Inequality(arg0,arg1);
+                 arg0 != arg1;
 
             var __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Inequality_UnityEngine_Object_x_UnityEngine_Object_y__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null); // if you get an error here, make sure the paremeters are not nullable (add ? if it is an option)
             __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Inequality_UnityEngine_Object_x_UnityEngine_Object_y__.Invoke(null,arg0,arg1);
@@ -812,7 +812,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
 
             bool __returns_public_static_System_Boolean_UnityEngine_Object_op_Equality_UnityEngine_Object_x_UnityEngine_Object_y__ =
-                 global::UnityEngine.Object.op_Equality(arg0,arg1);
+                 arg0 == arg1;
 
             var __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Equality_UnityEngine_Object_x_UnityEngine_Object_y__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null); // if you get an error here, make sure the paremeters are not nullable (add ? if it is an option)
             __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Equality_UnityEngine_Object_x_UnityEngine_Object_y__.Invoke(null,arg0,arg1);
@@ -831,7 +831,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
 
             bool __returns_public_static_System_Boolean_UnityEngine_Object_op_Inequality_UnityEngine_Object_x_UnityEngine_Object_y__ =
-                 global::UnityEngine.Object.op_Inequality(arg0,arg1);
+                 arg0 != arg1;
 
             var __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Inequality_UnityEngine_Object_x_UnityEngine_Object_y__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null); // if you get an error here, make sure the paremeters are not nullable (add ? if it is an option)
             __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Inequality_UnityEngine_Object_x_UnityEngine_Object_y__.Invoke(null,arg0,arg1);
@@ -870,7 +870,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
 
             bool __returns_public_static_System_Boolean_UnityEngine_Object_op_Equality_UnityEngine_Object_x_UnityEngine_Object_y__ =
-                 global::UnityEngine.Object.op_Equality(arg0,arg1);
+                 arg0 == arg1;
 
             var __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Equality_UnityEngine_Object_x_UnityEngine_Object_y__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null); // if you get an error here, make sure the paremeters are not nullable (add ? if it is an option)
             __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Equality_UnityEngine_Object_x_UnityEngine_Object_y__.Invoke(null,arg0,arg1);
@@ -890,7 +890,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
 
             bool __returns_public_static_System_Boolean_UnityEngine_Object_op_Inequality_UnityEngine_Object_x_UnityEngine_Object_y__ =
-                 global::UnityEngine.Object.op_Inequality(arg0,arg1);
+                 arg0 != arg1;
 
             var __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Inequality_UnityEngine_Object_x_UnityEngine_Object_y__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null); // if you get an error here, make sure the paremeters are not nullable (add ? if it is an option)
             __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Inequality_UnityEngine_Object_x_UnityEngine_Object_y__.Invoke(null,arg0,arg1);
@@ -928,7 +928,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
 
             bool __returns_public_static_System_Boolean_UnityEngine_Object_op_Equality_UnityEngine_Object_x_UnityEngine_Object_y__ =
-                 global::UnityEngine.Object.op_Equality(arg0,arg1);
+                 arg0 == arg1;
 
             var __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Equality_UnityEngine_Object_x_UnityEngine_Object_y__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null); // if you get an error here, make sure the paremeters are not nullable (add ? if it is an option)
             __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Equality_UnityEngine_Object_x_UnityEngine_Object_y__.Invoke(null,arg0,arg1);
@@ -947,7 +947,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
 
             bool __returns_public_static_System_Boolean_UnityEngine_Object_op_Inequality_UnityEngine_Object_x_UnityEngine_Object_y__ =
-                 global::UnityEngine.Object.op_Inequality(arg0,arg1);
+                 arg0 != arg1;
 
             var __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Inequality_UnityEngine_Object_x_UnityEngine_Object_y__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null); // if you get an error here, make sure the paremeters are not nullable (add ? if it is an option)
             __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Inequality_UnityEngine_Object_x_UnityEngine_Object_y__.Invoke(null,arg0,arg1);
@@ -985,7 +985,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
 
             bool __returns_public_static_System_Boolean_UnityEngine_Object_op_Equality_UnityEngine_Object_x_UnityEngine_Object_y__ =
-                 global::UnityEngine.Object.op_Equality(arg0,arg1);
+                 arg0 == arg1;
 
             var __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Equality_UnityEngine_Object_x_UnityEngine_Object_y__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null); // if you get an error here, make sure the paremeters are not nullable (add ? if it is an option)
             __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Equality_UnityEngine_Object_x_UnityEngine_Object_y__.Invoke(null,arg0,arg1);
@@ -1004,7 +1004,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
 
             bool __returns_public_static_System_Boolean_UnityEngine_Object_op_Inequality_UnityEngine_Object_x_UnityEngine_Object_y__ =
-                 global::UnityEngine.Object.op_Inequality(arg0,arg1);
+                 arg0 != arg1;
 
             var __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Inequality_UnityEngine_Object_x_UnityEngine_Object_y__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null); // if you get an error here, make sure the paremeters are not nullable (add ? if it is an option)
             __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Inequality_UnityEngine_Object_x_UnityEngine_Object_y__.Invoke(null,arg0,arg1);
@@ -1044,7 +1044,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
 
             bool __returns_public_static_System_Boolean_UnityEngine_Object_op_Equality_UnityEngine_Object_x_UnityEngine_Object_y__ =
-                 global::UnityEngine.Object.op_Equality(arg0,arg1);
+                 arg0 == arg1;
 
             var __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Equality_UnityEngine_Object_x_UnityEngine_Object_y__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null); // if you get an error here, make sure the paremeters are not nullable (add ? if it is an option)
             __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Equality_UnityEngine_Object_x_UnityEngine_Object_y__.Invoke(null,arg0,arg1);
@@ -1064,7 +1064,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
 
             bool __returns_public_static_System_Boolean_UnityEngine_Object_op_Inequality_UnityEngine_Object_x_UnityEngine_Object_y__ =
-                 global::UnityEngine.Object.op_Inequality(arg0,arg1);
+                 arg0 != arg1;
 
             var __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Inequality_UnityEngine_Object_x_UnityEngine_Object_y__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null); // if you get an error here, make sure the paremeters are not nullable (add ? if it is an option)
             __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Inequality_UnityEngine_Object_x_UnityEngine_Object_y__.Invoke(null,arg0,arg1);
@@ -1103,7 +1103,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
 
             bool __returns_public_static_System_Boolean_UnityEngine_Object_op_Equality_UnityEngine_Object_x_UnityEngine_Object_y__ =
-                 global::UnityEngine.Object.op_Equality(arg0,arg1);
+                 arg0 == arg1;
 
             var __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Equality_UnityEngine_Object_x_UnityEngine_Object_y__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null); // if you get an error here, make sure the paremeters are not nullable (add ? if it is an option)
             __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Equality_UnityEngine_Object_x_UnityEngine_Object_y__.Invoke(null,arg0,arg1);
@@ -1123,7 +1123,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
 
             bool __returns_public_static_System_Boolean_UnityEngine_Object_op_Inequality_UnityEngine_Object_x_UnityEngine_Object_y__ =
-                 global::UnityEngine.Object.op_Inequality(arg0,arg1);
+                 arg0 != arg1;
 
             var __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Inequality_UnityEngine_Object_x_UnityEngine_Object_y__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null); // if you get an error here, make sure the paremeters are not nullable (add ? if it is an option)
             __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Inequality_UnityEngine_Object_x_UnityEngine_Object_y__.Invoke(null,arg0,arg1);
@@ -1162,7 +1162,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
 
             bool __returns_public_static_System_Boolean_UnityEngine_Object_op_Equality_UnityEngine_Object_x_UnityEngine_Object_y__ =
-                 global::UnityEngine.Object.op_Equality(arg0,arg1);
+                 arg0 == arg1;
 
             var __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Equality_UnityEngine_Object_x_UnityEngine_Object_y__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null); // if you get an error here, make sure the paremeters are not nullable (add ? if it is an option)
             __unity_implicit_method_public_static_System_Boolean_UnityEngine_Object_op_Equality_UnityEngine_Object_x_UnityEngine_Object_y__.Invoke(null,arg0,arg1);

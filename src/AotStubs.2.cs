@@ -11,8 +11,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// stripping from removing them. The operator and invoker code they reference therefore stays
     /// in the player build.
     /// </summary>
-    [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Each stub name pairs a script type with op_Equality, op_Inequality or op_Implicit. The
