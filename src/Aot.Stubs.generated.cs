@@ -11,6 +11,23 @@ namespace Unity.VisualScripting.Generated.Aot
         /// This method is here to ensure that all "returns" types used on Unity are part of the build, to prevent IL2CPP from stripping required types
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
+        public static void UnityEngine_UIElements_PanelSettings_op_Implicit()
+        {
+            UnityEngine.Object arg0 = default;
+
+            bool __returns_public_static_explicit_System_Boolean_UnityEngine_Object_s__ =
+                 (System.Boolean) arg0;
+
+            var __unity_implicit_method_public_static_explicit_System_Boolean_UnityEngine_Object_s = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            __unity_implicit_method_public_static_explicit_System_Boolean_UnityEngine_Object_s.Invoke(null,arg0);
+            __unity_implicit_method_public_static_explicit_System_Boolean_UnityEngine_Object_s.Invoke(null);
+
+        }
+
+        /// <summary>
+        /// This method is here to ensure that all "returns" types used on Unity are part of the build, to prevent IL2CPP from stripping required types
+        /// </summary>
+        [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_UIElements_PanelSettings_op_Equality()
         {
             // The operands stay null and nothing reads a result. What matters is that the compiled

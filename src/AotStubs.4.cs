@@ -6,6 +6,16 @@ namespace Unity.VisualScripting.Generated.Aot
     {
         #pragma warning disable 414 // value assigned but not used
 
+        [UnityEngine.Scripting.Preserve]
+        public static void UnityEngine_UI_MaskableGraphic_op_Implicit()
+        {
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            var __unity_vs_aot_method_0 = (bool)(arg0);
+            var __delegate_6 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            __delegate_6.Invoke(null, arg0);
+            __delegate_6.Invoke(null);
+        }
+
         /// <summary>
         /// Each method in this class follows one pattern and only has to compile. It names an
         /// operator call and the matching invoker instantiation so that an ahead-of-time build
@@ -692,6 +702,28 @@ namespace Unity.VisualScripting.Generated.Aot
             var __unity_vs_aot_method_0 = (bool)(arg0);
             var __delegate_6 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             __delegate_6.Invoke(null, arg0);
+            __delegate_6.Invoke(null);
+        }
+
+        [UnityEngine.Scripting.Preserve]
+        public static void UnityEngine_EventSystems_BaseInputModule_op_Equality()
+        {
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            var __unity_vs_aot_method_0 = (arg0 == arg1);
+            var __delegate_6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            __delegate_6.Invoke(null, arg0, arg1);
+            __delegate_6.Invoke(null);
+        }
+
+        [UnityEngine.Scripting.Preserve]
+        public static void UnityEngine_EventSystems_BaseInputModule_op_Inequality()
+        {
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            var __unity_vs_aot_method_0 = (arg0 != arg1);
+            var __delegate_6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            __delegate_6.Invoke(null, arg0, arg1);
             __delegate_6.Invoke(null);
         }
 
