@@ -18,7 +18,7 @@ foreach (var method in module.GetTypes().SelectMany(type => type.Methods))
         stripped++;
         continue;
     }
-    var referenced = method.Body.Instructions
+    var referenced = (method.Body?.Instructions ?? [])
         .Where(instruction => instruction.OpCode == OpCodes.Call || instruction.OpCode == OpCodes.Callvirt || instruction.OpCode == OpCodes.Newobj)
         .Select(instruction => (MethodReference)instruction.Operand)
         .Select(callee => $"{Name(callee.DeclaringType)}::{callee.Name}({callee.Parameters.Count})");

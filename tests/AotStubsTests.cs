@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using Mono.Cecil;
 using Xunit;
@@ -58,6 +60,23 @@ namespace Unity.VisualScripting.Generated.Aot.Tests
         public void TheClassIsPreserved()
         {
             Assert.True(Preserved(Compiled));
+        }
+
+        private abstract class WithoutBody
+        {
+            [UnityEngine.Scripting.Preserve]
+            public abstract void Check();
+        }
+
+        [Fact]
+        public void TheStartListsAPreservedMethodWithoutABody()
+        {
+            var output = new StringWriter();
+            Console.SetOut(output);
+
+            System.Reflection.Assembly.Load("Example").EntryPoint.Invoke(null, [new[] { typeof(WithoutBody).Assembly.Location }]);
+
+            Assert.Contains("kept Check: " + Environment.NewLine, output.ToString());
         }
     }
 }
