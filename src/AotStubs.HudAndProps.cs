@@ -27,12 +27,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			// instantiation. Ahead-of-time builds cannot create generic code at run time, so each
 			// instantiation a visual script may need has to appear somewhere in compiled code like
 			// this.
-			var tm131 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			tm131.Invoke(null, a_obj, b_obj);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(null, a_obj, b_obj);
 			// The call with no arguments names the invoker's parameterless Invoke overload as
 			// well. Both overloads have to appear here, because a visual script may go through
 			// either one, and an overload named nowhere may be left out of the build.
-			tm131.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -52,9 +52,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// This uses the one-argument, bool-returning form of the invoker, which matches the
 			// shape of the existence operator. The two-argument form in the comparison stubs does
 			// not cover it.
-			var tm133 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			tm133.Invoke(null, exists_obj);
-			tm133.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+			invoker.Invoke(null, exists_obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -68,9 +68,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			// The variable numbers are not in the same order as the methods. Each variable is
 			// local to its own method, so the numbering does not affect what is kept.
-			var tm132 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			tm132.Invoke(null, a_obj, b_obj);
-			tm132.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(null, a_obj, b_obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -80,9 +80,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b_obj = default;
 			_ = a_obj != b_obj;
 
-			var tm134 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			tm134.Invoke(null, a_obj, b_obj);
-			tm134.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(null, a_obj, b_obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -91,9 +91,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object exists_obj = default;
 			_ = (bool)exists_obj;
 
-			var tm135 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			tm135.Invoke(null, exists_obj);
-			tm135.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+			invoker.Invoke(null, exists_obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -103,9 +103,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b_obj = default;
 			_ = a_obj == b_obj;
 
-			var tm136 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			tm136.Invoke(null, a_obj, b_obj);
-			tm136.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(null, a_obj, b_obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -115,9 +115,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b_obj = default;
 			_ = a_obj != b_obj;
 
-			var tm137 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			tm137.Invoke(null, a_obj, b_obj);
-			tm137.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(null, a_obj, b_obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -126,9 +126,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object exists_obj = default;
 			_ = (bool)exists_obj;
 
-			var tm139 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			tm139.Invoke(null, exists_obj);
-			tm139.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+			invoker.Invoke(null, exists_obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -138,9 +138,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b_obj = default;
 			_ = a_obj == b_obj;
 
-			var tm138 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			tm138.Invoke(null, a_obj, b_obj);
-			tm138.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(null, a_obj, b_obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -150,9 +150,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b_obj = default;
 			_ = a_obj != b_obj;
 
-			var tm140 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			tm140.Invoke(null, a_obj, b_obj);
-			tm140.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(null, a_obj, b_obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -161,9 +161,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object exists_obj = default;
 			_ = (bool)exists_obj;
 
-			var tm141 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			tm141.Invoke(null, exists_obj);
-			tm141.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+			invoker.Invoke(null, exists_obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -173,9 +173,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b_obj = default;
 			_ = a_obj == b_obj;
 
-			var tm142 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			tm142.Invoke(null, a_obj, b_obj);
-			tm142.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(null, a_obj, b_obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -185,9 +185,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b_obj = default;
 			_ = a_obj != b_obj;
 
-			var tm143 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			tm143.Invoke(null, a_obj, b_obj);
-			tm143.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(null, a_obj, b_obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -196,9 +196,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object exists_obj = default;
 			_ = (bool)exists_obj;
 
-			var tm144 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			tm144.Invoke(null, exists_obj);
-			tm144.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+			invoker.Invoke(null, exists_obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -208,9 +208,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b_obj = default;
 			_ = a_obj == b_obj;
 
-			var tm146 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			tm146.Invoke(null, a_obj, b_obj);
-			tm146.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(null, a_obj, b_obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -220,9 +220,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b_obj = default;
 			_ = a_obj != b_obj;
 
-			var tm145 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			tm145.Invoke(null, a_obj, b_obj);
-			tm145.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(null, a_obj, b_obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -231,9 +231,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object exists_obj = default;
 			_ = (bool)exists_obj;
 
-			var tm147 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			tm147.Invoke(null, exists_obj);
-			tm147.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+			invoker.Invoke(null, exists_obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -243,9 +243,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b_obj = default;
 			_ = a_obj == b_obj;
 
-			var tm148 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			tm148.Invoke(null, a_obj, b_obj);
-			tm148.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(null, a_obj, b_obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -255,9 +255,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b_obj = default;
 			_ = a_obj != b_obj;
 
-			var tm149 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			tm149.Invoke(null, a_obj, b_obj);
-			tm149.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(null, a_obj, b_obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -266,9 +266,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object exists_obj = default;
 			_ = (bool)exists_obj;
 
-			var tm150 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			tm150.Invoke(null, exists_obj);
-			tm150.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+			invoker.Invoke(null, exists_obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -278,9 +278,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b_obj = default;
 			_ = a_obj == b_obj;
 
-			var tm152 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			tm152.Invoke(null, a_obj, b_obj);
-			tm152.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(null, a_obj, b_obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -290,9 +290,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b_obj = default;
 			_ = a_obj != b_obj;
 
-			var tm151 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			tm151.Invoke(null, a_obj, b_obj);
-			tm151.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(null, a_obj, b_obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -301,9 +301,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object exists_obj = default;
 			_ = (bool)exists_obj;
 
-			var tm153 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			tm153.Invoke(null, exists_obj);
-			tm153.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+			invoker.Invoke(null, exists_obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -313,9 +313,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b_obj = default;
 			_ = a_obj == b_obj;
 
-			var tm154 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			tm154.Invoke(null, a_obj, b_obj);
-			tm154.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(null, a_obj, b_obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -326,9 +326,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = a_obj != b_obj;
 			// The missing blank line has no effect. This stub keeps the same operator and the same
 			// invoker overloads as the other inequality stubs.
-			var tm155 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			tm155.Invoke(null, a_obj, b_obj);
-			tm155.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(null, a_obj, b_obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -337,9 +337,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object exists_obj = default;
 			_ = (bool)exists_obj;
 
-			var tm156 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			tm156.Invoke(null, exists_obj);
-			tm156.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+			invoker.Invoke(null, exists_obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -349,9 +349,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b_obj = default;
 			_ = a_obj == b_obj;
 
-			var tm157 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			tm157.Invoke(null, a_obj, b_obj);
-			tm157.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(null, a_obj, b_obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -361,9 +361,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b_obj = default;
 			_ = a_obj != b_obj;
 
-			var tm158 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			tm158.Invoke(null, a_obj, b_obj);
-			tm158.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(null, a_obj, b_obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -372,9 +372,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object exists_obj = default;
 			_ = (bool)exists_obj;
 
-			var tm159 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			tm159.Invoke(null, exists_obj);
-			tm159.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+			invoker.Invoke(null, exists_obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -384,9 +384,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b_obj = default;
 			_ = a_obj == b_obj;
 
-			var tm160 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			tm160.Invoke(null, a_obj, b_obj);
-			tm160.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(null, a_obj, b_obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -396,9 +396,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b_obj = default;
 			_ = a_obj != b_obj;
 
-			var tm161 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			tm161.Invoke(null, a_obj, b_obj);
-			tm161.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(null, a_obj, b_obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -407,9 +407,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object exists_obj = default;
 			_ = (bool)exists_obj;
 
-			var tm162 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			tm162.Invoke(null, exists_obj);
-			tm162.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+			invoker.Invoke(null, exists_obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -419,9 +419,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b_obj = default;
 			_ = a_obj == b_obj;
 
-			var tm163 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			tm163.Invoke(null, a_obj, b_obj);
-			tm163.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(null, a_obj, b_obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -431,9 +431,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b_obj = default;
 			_ = a_obj != b_obj;
 
-			var tm164 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			tm164.Invoke(null, a_obj, b_obj);
-			tm164.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(null, a_obj, b_obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -442,9 +442,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object exists_obj = default;
 			_ = (bool)exists_obj;
 
-			var tm165 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			tm165.Invoke(null, exists_obj);
-			tm165.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+			invoker.Invoke(null, exists_obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -454,9 +454,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b_obj = default;
 			_ = a_obj == b_obj;
 
-			var tm167 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			tm167.Invoke(null, a_obj, b_obj);
-			tm167.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(null, a_obj, b_obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -466,9 +466,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b_obj = default;
 			_ = a_obj != b_obj;
 
-			var tm166 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			tm166.Invoke(null, a_obj, b_obj);
-			tm166.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(null, a_obj, b_obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -477,9 +477,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object exists_obj = default;
 			_ = (bool)exists_obj;
 
-			var tm168 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			tm168.Invoke(null, exists_obj);
-			tm168.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+			invoker.Invoke(null, exists_obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -489,9 +489,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b_obj = default;
 			_ = a_obj == b_obj;
 
-			var tm169 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			tm169.Invoke(null, a_obj, b_obj);
-			tm169.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(null, a_obj, b_obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -501,9 +501,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b_obj = default;
 			_ = a_obj != b_obj;
 
-			var tm170 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			tm170.Invoke(null, a_obj, b_obj);
-			tm170.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(null, a_obj, b_obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -512,9 +512,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object exists_obj = default;
 			_ = (bool)exists_obj;
 
-			var tm171 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			tm171.Invoke(null, exists_obj);
-			tm171.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+			invoker.Invoke(null, exists_obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -524,9 +524,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b_obj = default;
 			_ = a_obj == b_obj;
 
-			var tm172 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			tm172.Invoke(null, a_obj, b_obj);
-			tm172.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(null, a_obj, b_obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -536,9 +536,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b_obj = default;
 			_ = a_obj != b_obj;
 
-			var tm173 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			tm173.Invoke(null, a_obj, b_obj);
-			tm173.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(null, a_obj, b_obj);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -551,9 +551,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object exists_obj = default;
 			_ = (bool)exists_obj;
 
-			var tm174 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			tm174.Invoke(null, exists_obj);
-			tm174.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+			invoker.Invoke(null, exists_obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -563,9 +563,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b_obj = default;
 			_ = a_obj == b_obj;
 
-			var tm175 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			tm175.Invoke(null, a_obj, b_obj);
-			tm175.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(null, a_obj, b_obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -575,9 +575,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b_obj = default;
 			_ = a_obj != b_obj;
 
-			var tm176 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			tm176.Invoke(null, a_obj, b_obj);
-			tm176.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(null, a_obj, b_obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -586,9 +586,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object exists_obj = default;
 			_ = (bool)exists_obj;
 
-			var tm177 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			tm177.Invoke(null, exists_obj);
-			tm177.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+			invoker.Invoke(null, exists_obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -598,9 +598,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b_obj = default;
 			_ = a_obj == b_obj;
 
-			var tm178 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			tm178.Invoke(null, a_obj, b_obj);
-			tm178.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(null, a_obj, b_obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -610,9 +610,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b_obj = default;
 			_ = a_obj != b_obj;
 
-			var tm179 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			tm179.Invoke(null, a_obj, b_obj);
-			tm179.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(null, a_obj, b_obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -621,9 +621,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object exists_obj = default;
 			_ = (bool)exists_obj;
 
-			var tm180 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			tm180.Invoke(null, exists_obj);
-			tm180.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+			invoker.Invoke(null, exists_obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -633,9 +633,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b_obj = default;
 			_ = a_obj == b_obj;
 
-			var tm181 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			tm181.Invoke(null, a_obj, b_obj);
-			tm181.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(null, a_obj, b_obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -645,9 +645,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b_obj = default;
 			_ = a_obj != b_obj;
 
-			var tm182 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			tm182.Invoke(null, a_obj, b_obj);
-			tm182.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(null, a_obj, b_obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -656,9 +656,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object exists_obj = default;
 			_ = (bool)exists_obj;
 
-			var tm183 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			tm183.Invoke(null, exists_obj);
-			tm183.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+			invoker.Invoke(null, exists_obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -668,9 +668,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b_obj = default;
 			_ = a_obj == b_obj;
 
-			var tm184 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			tm184.Invoke(null, a_obj, b_obj);
-			tm184.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(null, a_obj, b_obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -680,9 +680,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b_obj = default;
 			_ = a_obj != b_obj;
 
-			var tm185 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			tm185.Invoke(null, a_obj, b_obj);
-			tm185.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(null, a_obj, b_obj);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -698,9 +698,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// As in every other existence stub, this repeats the identical
 			// StaticFunctionInvoker<UnityEngine.Object, bool> instantiation. Removing any single
 			// copy here does not change what is kept, as long as one copy stays in the build.
-			var tm186 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			tm186.Invoke(null, exists_obj);
-			tm186.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+			invoker.Invoke(null, exists_obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -710,9 +710,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b_obj = default;
 			_ = a_obj == b_obj;
 
-			var tm187 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			tm187.Invoke(null, a_obj, b_obj);
-			tm187.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(null, a_obj, b_obj);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -722,9 +722,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b_obj = default;
 			_ = a_obj != b_obj;
 
-			var tm188 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			tm188.Invoke(null, a_obj, b_obj);
-			tm188.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(null, a_obj, b_obj);
+			invoker.Invoke(null);
 		}
 	}
 }
