@@ -4,13 +4,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
     public partial class AotStubs
     {
-        #pragma warning disable 414 // value assigned but not used
-
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UI_MaskableGraphic_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var __unity_vs_aot_method_0 = (bool)(arg0);
+            _ = (bool)arg0;
             var __delegate_6 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             __delegate_6.Invoke(null, arg0);
             __delegate_6.Invoke(null);
@@ -37,7 +35,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // This is Unity's overloaded ==, not reference equality. That operator also reports a
             // destroyed object as equal to null. Rewriting the line with ReferenceEquals or Equals
             // would reference a different method, and this operator would no longer be named here.
-            var __unity_vs_aot_method_0 = (arg0 == arg1);
+            _ = arg0 == arg1;
             // The type arguments must match the operator's signature exactly: two
             // UnityEngine.Object operands and a bool result. A changed argument list is a
             // different generic instantiation, and the one the graph needs would no longer be
@@ -64,7 +62,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             // The same rules apply as in the equality stub: Unity's != mirrors its ==, including
             // the destroyed-object case. The invoker below uses the same two-operand signature.
-            var __unity_vs_aot_method_0 = (arg0 != arg1);
+            _ = arg0 != arg1;
             var __delegate_6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             __delegate_6.Invoke(null, arg0, arg1);
             __delegate_6.Invoke(null);
@@ -80,7 +78,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             // The cast is written out so that the implicit operator is named in code. With the
             // null from default it would give false, but the result is never read.
-            var __unity_vs_aot_method_0 = (bool)(arg0);
+            _ = (bool)arg0;
             // One operand and a bool result. This shape differs from the comparison stubs and has
             // to stay in step with the conversion's signature. Reusing the two-operand invoker
             // here would reference the wrong instantiation.
@@ -97,7 +95,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var __unity_vs_aot_method_0 = (arg0 == arg1);
+            _ = arg0 == arg1;
             var __delegate_6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             __delegate_6.Invoke(null, arg0, arg1);
             __delegate_6.Invoke(null);
@@ -108,7 +106,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var __unity_vs_aot_method_0 = (arg0 != arg1);
+            _ = arg0 != arg1;
             var __delegate_6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             __delegate_6.Invoke(null, arg0, arg1);
             __delegate_6.Invoke(null);
@@ -118,7 +116,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_RectMask2D_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var __unity_vs_aot_method_0 = (bool)(arg0);
+            _ = (bool)arg0;
             var __delegate_6 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             __delegate_6.Invoke(null, arg0);
             __delegate_6.Invoke(null);
@@ -129,7 +127,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var __unity_vs_aot_method_0 = (arg0 == arg1);
+            _ = arg0 == arg1;
             var __delegate_6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             __delegate_6.Invoke(null, arg0, arg1);
             __delegate_6.Invoke(null);
@@ -140,7 +138,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var __unity_vs_aot_method_0 = (arg0 != arg1);
+            _ = arg0 != arg1;
             var __delegate_6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             __delegate_6.Invoke(null, arg0, arg1);
             __delegate_6.Invoke(null);
@@ -155,7 +153,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_Scrollbar_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var __unity_vs_aot_method_0 = (bool)(arg0);
+            _ = (bool)arg0;
             var __delegate_6 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             __delegate_6.Invoke(null, arg0);
             __delegate_6.Invoke(null);
@@ -166,7 +164,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var __unity_vs_aot_method_0 = (arg0 == arg1);
+            _ = arg0 == arg1;
             var __delegate_6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             __delegate_6.Invoke(null, arg0, arg1);
             __delegate_6.Invoke(null);
@@ -177,7 +175,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var __unity_vs_aot_method_0 = (arg0 != arg1);
+            _ = arg0 != arg1;
             var __delegate_6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             __delegate_6.Invoke(null, arg0, arg1);
             __delegate_6.Invoke(null);
@@ -187,7 +185,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_ScrollRect_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var __unity_vs_aot_method_0 = (bool)(arg0);
+            _ = (bool)arg0;
             var __delegate_6 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             __delegate_6.Invoke(null, arg0);
             __delegate_6.Invoke(null);
@@ -198,7 +196,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var __unity_vs_aot_method_0 = (arg0 == arg1);
+            _ = arg0 == arg1;
             var __delegate_6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             __delegate_6.Invoke(null, arg0, arg1);
             __delegate_6.Invoke(null);
@@ -209,7 +207,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var __unity_vs_aot_method_0 = (arg0 != arg1);
+            _ = arg0 != arg1;
             var __delegate_6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             __delegate_6.Invoke(null, arg0, arg1);
             __delegate_6.Invoke(null);
@@ -219,7 +217,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_Selectable_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var __unity_vs_aot_method_0 = (bool)(arg0);
+            _ = (bool)arg0;
             var __delegate_6 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             __delegate_6.Invoke(null, arg0);
             __delegate_6.Invoke(null);
@@ -230,7 +228,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var __unity_vs_aot_method_0 = (arg0 == arg1);
+            _ = arg0 == arg1;
             var __delegate_6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             __delegate_6.Invoke(null, arg0, arg1);
             __delegate_6.Invoke(null);
@@ -241,7 +239,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var __unity_vs_aot_method_0 = (arg0 != arg1);
+            _ = arg0 != arg1;
             var __delegate_6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             __delegate_6.Invoke(null, arg0, arg1);
             __delegate_6.Invoke(null);
@@ -251,7 +249,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_Slider_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var __unity_vs_aot_method_0 = (bool)(arg0);
+            _ = (bool)arg0;
             var __delegate_6 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             __delegate_6.Invoke(null, arg0);
             __delegate_6.Invoke(null);
@@ -262,7 +260,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var __unity_vs_aot_method_0 = (arg0 == arg1);
+            _ = arg0 == arg1;
             var __delegate_6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             __delegate_6.Invoke(null, arg0, arg1);
             __delegate_6.Invoke(null);
@@ -273,7 +271,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var __unity_vs_aot_method_0 = (arg0 != arg1);
+            _ = arg0 != arg1;
             var __delegate_6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             __delegate_6.Invoke(null, arg0, arg1);
             __delegate_6.Invoke(null);
@@ -287,7 +285,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_Text_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var __unity_vs_aot_method_0 = (bool)(arg0);
+            _ = (bool)arg0;
             var __delegate_6 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             __delegate_6.Invoke(null, arg0);
             __delegate_6.Invoke(null);
@@ -298,7 +296,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var __unity_vs_aot_method_0 = (arg0 == arg1);
+            _ = arg0 == arg1;
             var __delegate_6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             __delegate_6.Invoke(null, arg0, arg1);
             __delegate_6.Invoke(null);
@@ -309,7 +307,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var __unity_vs_aot_method_0 = (arg0 != arg1);
+            _ = arg0 != arg1;
             var __delegate_6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             __delegate_6.Invoke(null, arg0, arg1);
             __delegate_6.Invoke(null);
@@ -319,7 +317,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_Toggle_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var __unity_vs_aot_method_0 = (bool)(arg0);
+            _ = (bool)arg0;
             var __delegate_6 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             __delegate_6.Invoke(null, arg0);
             __delegate_6.Invoke(null);
@@ -330,7 +328,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var __unity_vs_aot_method_0 = (arg0 == arg1);
+            _ = arg0 == arg1;
             var __delegate_6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             __delegate_6.Invoke(null, arg0, arg1);
             __delegate_6.Invoke(null);
@@ -341,7 +339,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var __unity_vs_aot_method_0 = (arg0 != arg1);
+            _ = arg0 != arg1;
             var __delegate_6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             __delegate_6.Invoke(null, arg0, arg1);
             __delegate_6.Invoke(null);
@@ -351,7 +349,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_ToggleGroup_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var __unity_vs_aot_method_0 = (bool)(arg0);
+            _ = (bool)arg0;
             var __delegate_6 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             __delegate_6.Invoke(null, arg0);
             __delegate_6.Invoke(null);
@@ -362,7 +360,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var __unity_vs_aot_method_0 = (arg0 == arg1);
+            _ = arg0 == arg1;
             var __delegate_6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             __delegate_6.Invoke(null, arg0, arg1);
             __delegate_6.Invoke(null);
@@ -373,7 +371,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var __unity_vs_aot_method_0 = (arg0 != arg1);
+            _ = arg0 != arg1;
             var __delegate_6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             __delegate_6.Invoke(null, arg0, arg1);
             __delegate_6.Invoke(null);
@@ -387,7 +385,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_BaseMeshEffect_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var __unity_vs_aot_method_0 = (bool)(arg0);
+            _ = (bool)arg0;
             var __delegate_6 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             __delegate_6.Invoke(null, arg0);
             __delegate_6.Invoke(null);
@@ -398,7 +396,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var __unity_vs_aot_method_0 = (arg0 == arg1);
+            _ = arg0 == arg1;
             var __delegate_6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             __delegate_6.Invoke(null, arg0, arg1);
             __delegate_6.Invoke(null);
@@ -409,7 +407,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var __unity_vs_aot_method_0 = (arg0 != arg1);
+            _ = arg0 != arg1;
             var __delegate_6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             __delegate_6.Invoke(null, arg0, arg1);
             __delegate_6.Invoke(null);
@@ -423,7 +421,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_Outline_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var __unity_vs_aot_method_0 = (bool)(arg0);
+            _ = (bool)arg0;
             var __delegate_6 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             __delegate_6.Invoke(null, arg0);
             __delegate_6.Invoke(null);
@@ -434,7 +432,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var __unity_vs_aot_method_0 = (arg0 == arg1);
+            _ = arg0 == arg1;
             var __delegate_6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             __delegate_6.Invoke(null, arg0, arg1);
             __delegate_6.Invoke(null);
@@ -445,7 +443,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var __unity_vs_aot_method_0 = (arg0 != arg1);
+            _ = arg0 != arg1;
             var __delegate_6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             __delegate_6.Invoke(null, arg0, arg1);
             __delegate_6.Invoke(null);
@@ -455,7 +453,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_PositionAsUV1_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var __unity_vs_aot_method_0 = (bool)(arg0);
+            _ = (bool)arg0;
             var __delegate_6 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             __delegate_6.Invoke(null, arg0);
             __delegate_6.Invoke(null);
@@ -466,7 +464,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var __unity_vs_aot_method_0 = (arg0 == arg1);
+            _ = arg0 == arg1;
             var __delegate_6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             __delegate_6.Invoke(null, arg0, arg1);
             __delegate_6.Invoke(null);
@@ -477,7 +475,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var __unity_vs_aot_method_0 = (arg0 != arg1);
+            _ = arg0 != arg1;
             var __delegate_6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             __delegate_6.Invoke(null, arg0, arg1);
             __delegate_6.Invoke(null);
@@ -487,7 +485,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_Shadow_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var __unity_vs_aot_method_0 = (bool)(arg0);
+            _ = (bool)arg0;
             var __delegate_6 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             __delegate_6.Invoke(null, arg0);
             __delegate_6.Invoke(null);
@@ -498,7 +496,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var __unity_vs_aot_method_0 = (arg0 == arg1);
+            _ = arg0 == arg1;
             var __delegate_6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             __delegate_6.Invoke(null, arg0, arg1);
             __delegate_6.Invoke(null);
@@ -509,7 +507,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var __unity_vs_aot_method_0 = (arg0 != arg1);
+            _ = arg0 != arg1;
             var __delegate_6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             __delegate_6.Invoke(null, arg0, arg1);
             __delegate_6.Invoke(null);
@@ -526,7 +524,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             // The conversion is bound the same way as in the UI stubs. The namespace in the method
             // name does not change which operator the cast resolves to.
-            var __unity_vs_aot_method_0 = (bool)(arg0);
+            _ = (bool)arg0;
             var __delegate_6 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             __delegate_6.Invoke(null, arg0);
             __delegate_6.Invoke(null);
@@ -537,7 +535,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var __unity_vs_aot_method_0 = (arg0 == arg1);
+            _ = arg0 == arg1;
             var __delegate_6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             __delegate_6.Invoke(null, arg0, arg1);
             __delegate_6.Invoke(null);
@@ -548,7 +546,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var __unity_vs_aot_method_0 = (arg0 != arg1);
+            _ = arg0 != arg1;
             var __delegate_6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             __delegate_6.Invoke(null, arg0, arg1);
             __delegate_6.Invoke(null);
@@ -558,7 +556,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_PanelRaycaster_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var __unity_vs_aot_method_0 = (bool)(arg0);
+            _ = (bool)arg0;
             var __delegate_6 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             __delegate_6.Invoke(null, arg0);
             __delegate_6.Invoke(null);
@@ -569,7 +567,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var __unity_vs_aot_method_0 = (arg0 == arg1);
+            _ = arg0 == arg1;
             var __delegate_6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             __delegate_6.Invoke(null, arg0, arg1);
             __delegate_6.Invoke(null);
@@ -580,7 +578,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var __unity_vs_aot_method_0 = (arg0 != arg1);
+            _ = arg0 != arg1;
             var __delegate_6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             __delegate_6.Invoke(null, arg0, arg1);
             __delegate_6.Invoke(null);
@@ -595,7 +593,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_EventSystems_EventSystem_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var __unity_vs_aot_method_0 = (bool)(arg0);
+            _ = (bool)arg0;
             var __delegate_6 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             __delegate_6.Invoke(null, arg0);
             __delegate_6.Invoke(null);
@@ -608,7 +606,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             // The operands are typed as UnityEngine.Object for the same reason as above. Comparing
             // two EventSystem locals would still resolve to this same base operator.
-            var __unity_vs_aot_method_0 = (arg0 == arg1);
+            _ = arg0 == arg1;
             var __delegate_6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             __delegate_6.Invoke(null, arg0, arg1);
             __delegate_6.Invoke(null);
@@ -619,7 +617,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var __unity_vs_aot_method_0 = (arg0 != arg1);
+            _ = arg0 != arg1;
             var __delegate_6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             __delegate_6.Invoke(null, arg0, arg1);
             __delegate_6.Invoke(null);
@@ -629,7 +627,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_EventSystems_EventTrigger_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var __unity_vs_aot_method_0 = (bool)(arg0);
+            _ = (bool)arg0;
             var __delegate_6 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             __delegate_6.Invoke(null, arg0);
             __delegate_6.Invoke(null);
@@ -640,7 +638,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var __unity_vs_aot_method_0 = (arg0 == arg1);
+            _ = arg0 == arg1;
             var __delegate_6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             __delegate_6.Invoke(null, arg0, arg1);
             __delegate_6.Invoke(null);
@@ -651,7 +649,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var __unity_vs_aot_method_0 = (arg0 != arg1);
+            _ = arg0 != arg1;
             var __delegate_6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             __delegate_6.Invoke(null, arg0, arg1);
             __delegate_6.Invoke(null);
@@ -661,7 +659,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_EventSystems_BaseInput_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var __unity_vs_aot_method_0 = (bool)(arg0);
+            _ = (bool)arg0;
             var __delegate_6 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             __delegate_6.Invoke(null, arg0);
             __delegate_6.Invoke(null);
@@ -672,7 +670,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var __unity_vs_aot_method_0 = (arg0 == arg1);
+            _ = arg0 == arg1;
             var __delegate_6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             __delegate_6.Invoke(null, arg0, arg1);
             __delegate_6.Invoke(null);
@@ -683,7 +681,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var __unity_vs_aot_method_0 = (arg0 != arg1);
+            _ = arg0 != arg1;
             var __delegate_6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             __delegate_6.Invoke(null, arg0, arg1);
             __delegate_6.Invoke(null);
@@ -699,7 +697,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             // The same implicit conversion as every other truth-test stub. A null operand gives
             // false, and the value is not used.
-            var __unity_vs_aot_method_0 = (bool)(arg0);
+            _ = (bool)arg0;
             var __delegate_6 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             __delegate_6.Invoke(null, arg0);
             __delegate_6.Invoke(null);
@@ -710,7 +708,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var __unity_vs_aot_method_0 = (arg0 == arg1);
+            _ = arg0 == arg1;
             var __delegate_6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             __delegate_6.Invoke(null, arg0, arg1);
             __delegate_6.Invoke(null);
@@ -721,12 +719,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var __unity_vs_aot_method_0 = (arg0 != arg1);
+            _ = arg0 != arg1;
             var __delegate_6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             __delegate_6.Invoke(null, arg0, arg1);
             __delegate_6.Invoke(null);
         }
-
-        #pragma warning restore 414
     }
 }
