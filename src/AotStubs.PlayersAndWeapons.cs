@@ -29,7 +29,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // Unity's != on UnityEngine.Object is the negation of its ==, not plain reference
             // inequality. Examples: null != null gives false, a destroyed object != null gives
             // false, and a live object != null gives true.
-            var op1 = Arg0 != Arg1;
+            _ = Arg0 != Arg1;
             // The invoker is built from default(MethodInfo), which is null, and its result is
             // never kept. What counts is that the closed type
             // StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> is referenced
@@ -57,7 +57,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The cast goes through UnityEngine.Object's implicit bool conversion. It is false for
             // null and for a destroyed object, and true only for a live one. With Arg0 left at
             // default, it yields false.
-            var op1 = (System.Boolean)Arg0;
+            _ = (System.Boolean)Arg0;
             // Truth tests have a single operand, so the invoker shape is <UnityEngine.Object,
             // System.Boolean>. It is kept separate from the three-argument comparison shape, and
             // each shape has to be referenced in its own right.
@@ -79,7 +79,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // Unity's == treats a destroyed object as equal to null. Examples: null == null is
             // true, a destroyed object == null is true, and a live object == null is false. Two
             // distinct live objects compare as false.
-            var op1 = Arg0 == Arg1;
+            _ = Arg0 == Arg1;
             var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker2.Invoke(null, Arg0, Arg1);
             invoker2.Invoke(null);
@@ -90,7 +90,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object Arg0 = default, Arg1 = default;
             // With both operands null this yields false, the exact negation of the matching
             // equality stub.
-            var op1 = Arg0 != Arg1;
+            _ = Arg0 != Arg1;
             var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker2.Invoke(null, Arg0, Arg1);
             invoker2.Invoke(null);
@@ -101,7 +101,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // Same truth-test body as the other op_Implicit stubs. Only the method name ties it to
             // this script type.
             UnityEngine.Object Arg0 = default;
-            var op1 = (System.Boolean)Arg0;
+            _ = (System.Boolean)Arg0;
             var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker2.Invoke(null, Arg0);
             invoker2.Invoke(null);
@@ -112,7 +112,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // A null operand is the only value reachable here. The comparison never dereferences
             // it, because Unity's operator checks for null before touching the native object.
             UnityEngine.Object Arg0 = default, Arg1 = default;
-            var op1 = Arg0 == Arg1;
+            _ = Arg0 == Arg1;
             var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker2.Invoke(null, Arg0, Arg1);
             invoker2.Invoke(null);
@@ -121,7 +121,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void PlayerInput_op_Inequality()
         {
             UnityEngine.Object Arg0 = default, Arg1 = default;
-            var op1 = Arg0 != Arg1;
+            _ = Arg0 != Arg1;
             var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker2.Invoke(null, Arg0, Arg1);
             invoker2.Invoke(null);
@@ -130,7 +130,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void PlayerMove_op_Implicit()
         {
             UnityEngine.Object Arg0 = default;
-            var op1 = (System.Boolean)Arg0;
+            _ = (System.Boolean)Arg0;
             var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker2.Invoke(null, Arg0);
             invoker2.Invoke(null);
@@ -139,7 +139,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void PlayerMove_op_Equality()
         {
             UnityEngine.Object Arg0 = default, Arg1 = default;
-            var op1 = Arg0 == Arg1;
+            _ = Arg0 == Arg1;
             var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker2.Invoke(null, Arg0, Arg1);
             invoker2.Invoke(null);
@@ -148,7 +148,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void PlayerMove_op_Inequality()
         {
             UnityEngine.Object Arg0 = default, Arg1 = default;
-            var op1 = Arg0 != Arg1;
+            _ = Arg0 != Arg1;
             var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker2.Invoke(null, Arg0, Arg1);
             invoker2.Invoke(null);
@@ -157,7 +157,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void PlayerPower_op_Implicit()
         {
             UnityEngine.Object Arg0 = default;
-            var op1 = (System.Boolean)Arg0;
+            _ = (System.Boolean)Arg0;
             var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker2.Invoke(null, Arg0);
             invoker2.Invoke(null);
@@ -166,7 +166,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void PlayerPower_op_Equality()
         {
             UnityEngine.Object Arg0 = default, Arg1 = default;
-            var op1 = Arg0 == Arg1;
+            _ = Arg0 == Arg1;
             var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker2.Invoke(null, Arg0, Arg1);
             invoker2.Invoke(null);
@@ -175,7 +175,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void PlayerPower_op_Inequality()
         {
             UnityEngine.Object Arg0 = default, Arg1 = default;
-            var op1 = Arg0 != Arg1;
+            _ = Arg0 != Arg1;
             var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker2.Invoke(null, Arg0, Arg1);
             invoker2.Invoke(null);
@@ -184,7 +184,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void RifleP1_op_Implicit()
         {
             UnityEngine.Object Arg0 = default;
-            var op1 = (System.Boolean)Arg0;
+            _ = (System.Boolean)Arg0;
             var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker2.Invoke(null, Arg0);
             invoker2.Invoke(null);
@@ -193,7 +193,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void RifleP1_op_Equality()
         {
             UnityEngine.Object Arg0 = default, Arg1 = default;
-            var op1 = Arg0 == Arg1;
+            _ = Arg0 == Arg1;
             var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker2.Invoke(null, Arg0, Arg1);
             invoker2.Invoke(null);
@@ -202,7 +202,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void RifleP1_op_Inequality()
         {
             UnityEngine.Object Arg0 = default, Arg1 = default;
-            var op1 = Arg0 != Arg1;
+            _ = Arg0 != Arg1;
             var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker2.Invoke(null, Arg0, Arg1);
             invoker2.Invoke(null);
@@ -211,7 +211,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void RifleP2_op_Implicit()
         {
             UnityEngine.Object Arg0 = default;
-            var op1 = (System.Boolean)Arg0;
+            _ = (System.Boolean)Arg0;
             var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker2.Invoke(null, Arg0);
             invoker2.Invoke(null);
@@ -220,7 +220,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void RifleP2_op_Equality()
         {
             UnityEngine.Object Arg0 = default, Arg1 = default;
-            var op1 = Arg0 == Arg1;
+            _ = Arg0 == Arg1;
             var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker2.Invoke(null, Arg0, Arg1);
             invoker2.Invoke(null);
@@ -229,7 +229,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void RifleP2_op_Inequality()
         {
             UnityEngine.Object Arg0 = default, Arg1 = default;
-            var op1 = Arg0 != Arg1;
+            _ = Arg0 != Arg1;
             var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker2.Invoke(null, Arg0, Arg1);
             invoker2.Invoke(null);
@@ -238,7 +238,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void P1Sword_op_Implicit()
         {
             UnityEngine.Object Arg0 = default;
-            var op1 = (System.Boolean)Arg0;
+            _ = (System.Boolean)Arg0;
             var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker2.Invoke(null, Arg0);
             invoker2.Invoke(null);
@@ -247,7 +247,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void P1Sword_op_Equality()
         {
             UnityEngine.Object Arg0 = default, Arg1 = default;
-            var op1 = Arg0 == Arg1;
+            _ = Arg0 == Arg1;
             var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker2.Invoke(null, Arg0, Arg1);
             invoker2.Invoke(null);
@@ -256,7 +256,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void P1Sword_op_Inequality()
         {
             UnityEngine.Object Arg0 = default, Arg1 = default;
-            var op1 = Arg0 != Arg1;
+            _ = Arg0 != Arg1;
             var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker2.Invoke(null, Arg0, Arg1);
             invoker2.Invoke(null);
@@ -265,7 +265,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void P2Sword_op_Implicit()
         {
             UnityEngine.Object Arg0 = default;
-            var op1 = (System.Boolean)Arg0;
+            _ = (System.Boolean)Arg0;
             var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker2.Invoke(null, Arg0);
             invoker2.Invoke(null);
@@ -274,7 +274,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void P2Sword_op_Equality()
         {
             UnityEngine.Object Arg0 = default, Arg1 = default;
-            var op1 = Arg0 == Arg1;
+            _ = Arg0 == Arg1;
             var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker2.Invoke(null, Arg0, Arg1);
             invoker2.Invoke(null);
@@ -283,7 +283,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void P2Sword_op_Inequality()
         {
             UnityEngine.Object Arg0 = default, Arg1 = default;
-            var op1 = Arg0 != Arg1;
+            _ = Arg0 != Arg1;
             var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker2.Invoke(null, Arg0, Arg1);
             invoker2.Invoke(null);
@@ -292,7 +292,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void WeaponSelectionP1_op_Implicit()
         {
             UnityEngine.Object Arg0 = default;
-            var op1 = (System.Boolean)Arg0;
+            _ = (System.Boolean)Arg0;
             var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker2.Invoke(null, Arg0);
             invoker2.Invoke(null);
@@ -301,7 +301,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void WeaponSelectionP1_op_Equality()
         {
             UnityEngine.Object Arg0 = default, Arg1 = default;
-            var op1 = Arg0 == Arg1;
+            _ = Arg0 == Arg1;
             var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker2.Invoke(null, Arg0, Arg1);
             invoker2.Invoke(null);
@@ -310,7 +310,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void WeaponSelectionP1_op_Inequality()
         {
             UnityEngine.Object Arg0 = default, Arg1 = default;
-            var op1 = Arg0 != Arg1;
+            _ = Arg0 != Arg1;
             var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker2.Invoke(null, Arg0, Arg1);
             invoker2.Invoke(null);
@@ -319,7 +319,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void WeaponSelectionP2_op_Implicit()
         {
             UnityEngine.Object Arg0 = default;
-            var op1 = (System.Boolean)Arg0;
+            _ = (System.Boolean)Arg0;
             var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker2.Invoke(null, Arg0);
             invoker2.Invoke(null);
@@ -328,7 +328,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void WeaponSelectionP2_op_Equality()
         {
             UnityEngine.Object Arg0 = default, Arg1 = default;
-            var op1 = Arg0 == Arg1;
+            _ = Arg0 == Arg1;
             var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker2.Invoke(null, Arg0, Arg1);
             invoker2.Invoke(null);
@@ -337,7 +337,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void WeaponSelectionP2_op_Inequality()
         {
             UnityEngine.Object Arg0 = default, Arg1 = default;
-            var op1 = Arg0 != Arg1;
+            _ = Arg0 != Arg1;
             var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker2.Invoke(null, Arg0, Arg1);
             invoker2.Invoke(null);
@@ -346,7 +346,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void DamageSet_op_Implicit()
         {
             UnityEngine.Object Arg0 = default;
-            var op1 = (System.Boolean)Arg0;
+            _ = (System.Boolean)Arg0;
             var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker2.Invoke(null, Arg0);
             invoker2.Invoke(null);
@@ -355,7 +355,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void DamageSet_op_Equality()
         {
             UnityEngine.Object Arg0 = default, Arg1 = default;
-            var op1 = Arg0 == Arg1;
+            _ = Arg0 == Arg1;
             var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker2.Invoke(null, Arg0, Arg1);
             invoker2.Invoke(null);
@@ -364,7 +364,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void DamageSet_op_Inequality()
         {
             UnityEngine.Object Arg0 = default, Arg1 = default;
-            var op1 = Arg0 != Arg1;
+            _ = Arg0 != Arg1;
             var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker2.Invoke(null, Arg0, Arg1);
             invoker2.Invoke(null);
@@ -373,7 +373,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void AlienItemFactory_op_Implicit()
         {
             UnityEngine.Object Arg0 = default;
-            var op1 = (System.Boolean)Arg0;
+            _ = (System.Boolean)Arg0;
             var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker2.Invoke(null, Arg0);
             invoker2.Invoke(null);
@@ -382,7 +382,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void AlienItemFactory_op_Equality()
         {
             UnityEngine.Object Arg0 = default, Arg1 = default;
-            var op1 = Arg0 == Arg1;
+            _ = Arg0 == Arg1;
             var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker2.Invoke(null, Arg0, Arg1);
             invoker2.Invoke(null);
@@ -391,7 +391,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void AlienItemFactory_op_Inequality()
         {
             UnityEngine.Object Arg0 = default, Arg1 = default;
-            var op1 = Arg0 != Arg1;
+            _ = Arg0 != Arg1;
             var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker2.Invoke(null, Arg0, Arg1);
             invoker2.Invoke(null);
@@ -400,7 +400,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void AlienItemProduct_op_Implicit()
         {
             UnityEngine.Object Arg0 = default;
-            var op1 = (System.Boolean)Arg0;
+            _ = (System.Boolean)Arg0;
             var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker2.Invoke(null, Arg0);
             invoker2.Invoke(null);
@@ -409,7 +409,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void AlienItemProduct_op_Equality()
         {
             UnityEngine.Object Arg0 = default, Arg1 = default;
-            var op1 = Arg0 == Arg1;
+            _ = Arg0 == Arg1;
             var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker2.Invoke(null, Arg0, Arg1);
             invoker2.Invoke(null);
@@ -418,7 +418,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void AlienItemProduct_op_Inequality()
         {
             UnityEngine.Object Arg0 = default, Arg1 = default;
-            var op1 = Arg0 != Arg1;
+            _ = Arg0 != Arg1;
             var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker2.Invoke(null, Arg0, Arg1);
             invoker2.Invoke(null);
@@ -427,7 +427,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void FactoryRotatory_op_Implicit()
         {
             UnityEngine.Object Arg0 = default;
-            var op1 = (System.Boolean)Arg0;
+            _ = (System.Boolean)Arg0;
             var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker2.Invoke(null, Arg0);
             invoker2.Invoke(null);
@@ -436,7 +436,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void FactoryRotatory_op_Equality()
         {
             UnityEngine.Object Arg0 = default, Arg1 = default;
-            var op1 = Arg0 == Arg1;
+            _ = Arg0 == Arg1;
             var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker2.Invoke(null, Arg0, Arg1);
             invoker2.Invoke(null);
@@ -445,7 +445,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void FactoryRotatory_op_Inequality()
         {
             UnityEngine.Object Arg0 = default, Arg1 = default;
-            var op1 = Arg0 != Arg1;
+            _ = Arg0 != Arg1;
             var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker2.Invoke(null, Arg0, Arg1);
             invoker2.Invoke(null);
@@ -458,7 +458,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void IFactory_op_Implicit()
         {
             UnityEngine.Object Arg0 = default;
-            var op1 = (System.Boolean)Arg0;
+            _ = (System.Boolean)Arg0;
             var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker2.Invoke(null, Arg0);
             invoker2.Invoke(null);
@@ -467,7 +467,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void IFactory_op_Equality()
         {
             UnityEngine.Object Arg0 = default, Arg1 = default;
-            var op1 = Arg0 == Arg1;
+            _ = Arg0 == Arg1;
             var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker2.Invoke(null, Arg0, Arg1);
             invoker2.Invoke(null);
@@ -476,7 +476,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void IFactory_op_Inequality()
         {
             UnityEngine.Object Arg0 = default, Arg1 = default;
-            var op1 = Arg0 != Arg1;
+            _ = Arg0 != Arg1;
             var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker2.Invoke(null, Arg0, Arg1);
             invoker2.Invoke(null);
@@ -485,7 +485,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void ProductRotatory_op_Implicit()
         {
             UnityEngine.Object Arg0 = default;
-            var op1 = (System.Boolean)Arg0;
+            _ = (System.Boolean)Arg0;
             var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker2.Invoke(null, Arg0);
             invoker2.Invoke(null);
@@ -494,7 +494,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void ProductRotatory_op_Equality()
         {
             UnityEngine.Object Arg0 = default, Arg1 = default;
-            var op1 = Arg0 == Arg1;
+            _ = Arg0 == Arg1;
             var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker2.Invoke(null, Arg0, Arg1);
             invoker2.Invoke(null);
@@ -503,7 +503,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void ProductRotatory_op_Inequality()
         {
             UnityEngine.Object Arg0 = default, Arg1 = default;
-            var op1 = Arg0 != Arg1;
+            _ = Arg0 != Arg1;
             var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker2.Invoke(null, Arg0, Arg1);
             invoker2.Invoke(null);
@@ -512,7 +512,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void ShieldFactory_op_Implicit()
         {
             UnityEngine.Object Arg0 = default;
-            var op1 = (System.Boolean)Arg0;
+            _ = (System.Boolean)Arg0;
             var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker2.Invoke(null, Arg0);
             invoker2.Invoke(null);
@@ -521,7 +521,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void ShieldFactory_op_Equality()
         {
             UnityEngine.Object Arg0 = default, Arg1 = default;
-            var op1 = Arg0 == Arg1;
+            _ = Arg0 == Arg1;
             var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker2.Invoke(null, Arg0, Arg1);
             invoker2.Invoke(null);
@@ -530,7 +530,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void ShieldFactory_op_Inequality()
         {
             UnityEngine.Object Arg0 = default, Arg1 = default;
-            var op1 = Arg0 != Arg1;
+            _ = Arg0 != Arg1;
             var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker2.Invoke(null, Arg0, Arg1);
             invoker2.Invoke(null);
@@ -539,7 +539,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void ShieldProducts_op_Implicit()
         {
             UnityEngine.Object Arg0 = default;
-            var op1 = (System.Boolean)Arg0;
+            _ = (System.Boolean)Arg0;
             var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker2.Invoke(null, Arg0);
             invoker2.Invoke(null);
@@ -548,7 +548,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void ShieldProducts_op_Equality()
         {
             UnityEngine.Object Arg0 = default, Arg1 = default;
-            var op1 = Arg0 == Arg1;
+            _ = Arg0 == Arg1;
             var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker2.Invoke(null, Arg0, Arg1);
             invoker2.Invoke(null);
@@ -557,7 +557,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void ShieldProducts_op_Inequality()
         {
             UnityEngine.Object Arg0 = default, Arg1 = default;
-            var op1 = Arg0 != Arg1;
+            _ = Arg0 != Arg1;
             var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker2.Invoke(null, Arg0, Arg1);
             invoker2.Invoke(null);
@@ -566,7 +566,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void PowerGenerator_op_Implicit()
         {
             UnityEngine.Object Arg0 = default;
-            var op1 = (System.Boolean)Arg0;
+            _ = (System.Boolean)Arg0;
             var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker2.Invoke(null, Arg0);
             invoker2.Invoke(null);
@@ -575,7 +575,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void PowerGenerator_op_Equality()
         {
             UnityEngine.Object Arg0 = default, Arg1 = default;
-            var op1 = Arg0 == Arg1;
+            _ = Arg0 == Arg1;
             var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker2.Invoke(null, Arg0, Arg1);
             invoker2.Invoke(null);
@@ -584,7 +584,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void PowerGenerator_op_Inequality()
         {
             UnityEngine.Object Arg0 = default, Arg1 = default;
-            var op1 = Arg0 != Arg1;
+            _ = Arg0 != Arg1;
             var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker2.Invoke(null, Arg0, Arg1);
             invoker2.Invoke(null);
@@ -597,7 +597,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void AlienFactory_op_Implicit()
         {
             UnityEngine.Object Arg0 = default;
-            var op1 = (System.Boolean)Arg0;
+            _ = (System.Boolean)Arg0;
             var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker2.Invoke(null, Arg0);
             invoker2.Invoke(null);
@@ -609,7 +609,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void AlienFactory_op_Equality()
         {
             UnityEngine.Object Arg0 = default, Arg1 = default;
-            var op1 = Arg0 == Arg1;
+            _ = Arg0 == Arg1;
             var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker2.Invoke(null, Arg0, Arg1);
             invoker2.Invoke(null);

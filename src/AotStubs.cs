@@ -45,10 +45,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// This stub covers the implicit bool conversion on UnityEngine.Object, which a graph
 			// uses as a truth test. It is false for null and also for a destroyed object.
 			Object obj0 = null;
-			bool obj1 = default;
 			// The explicit cast routes through the implicit operator, so the conversion method is
 			// referenced and kept by the stripper.
-			obj1 = (bool)obj0;
+			_ = (bool)obj0;
 			// The two-argument invoker shape matches a unary operator: one Object in, one bool
 			// out.
 			var invoker0 = new StaticFunctionInvoker<Object, bool>(default);
@@ -92,8 +91,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TornadoFactory_op_Implicit()
 		{
 			Object obj0 = null;
-			bool obj1 = default;
-			obj1 = (bool)obj0;
+			_ = (bool)obj0;
 			var invoker0 = new StaticFunctionInvoker<Object, bool>(default);
 			invoker0.Invoke(default, obj0);
 			invoker0.Invoke(default);
@@ -125,8 +123,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TornadoProduct_op_Implicit()
 		{
 			Object obj0 = null;
-			bool obj1 = default;
-			obj1 = (bool)obj0;
+			_ = (bool)obj0;
 			var invoker0 = new StaticFunctionInvoker<Object, bool>(default);
 			invoker0.Invoke(default, obj0);
 			invoker0.Invoke(default);
@@ -158,8 +155,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void CameraEffect_op_Implicit()
 		{
 			Object obj0 = null;
-			bool obj1 = default;
-			obj1 = (bool)obj0;
+			_ = (bool)obj0;
 			var invoker0 = new StaticFunctionInvoker<Object, bool>(default);
 			invoker0.Invoke(default, obj0);
 			invoker0.Invoke(default);
@@ -191,8 +187,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void BulletLObserver_op_Implicit()
 		{
 			Object obj0 = null;
-			bool obj1 = default;
-			obj1 = (bool)obj0;
+			_ = (bool)obj0;
 			var invoker0 = new StaticFunctionInvoker<Object, bool>(default);
 			invoker0.Invoke(default, obj0);
 			invoker0.Invoke(default);
@@ -224,8 +219,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void BulletRObserver_op_Implicit()
 		{
 			Object obj0 = null;
-			bool obj1 = default;
-			obj1 = (bool)obj0;
+			_ = (bool)obj0;
 			var invoker0 = new StaticFunctionInvoker<Object, bool>(default);
 			invoker0.Invoke(default, obj0);
 			invoker0.Invoke(default);
@@ -257,8 +251,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void DeathSubject_op_Implicit()
 		{
 			Object obj0 = null;
-			bool obj1 = default;
-			obj1 = (bool)obj0;
+			_ = (bool)obj0;
 			var invoker0 = new StaticFunctionInvoker<Object, bool>(default);
 			invoker0.Invoke(default, obj0);
 			invoker0.Invoke(default);
@@ -290,8 +283,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void EndGameObserver_op_Implicit()
 		{
 			Object obj0 = null;
-			bool obj1 = default;
-			obj1 = (bool)obj0;
+			_ = (bool)obj0;
 			var invoker0 = new StaticFunctionInvoker<Object, bool>(default);
 			invoker0.Invoke(default, obj0);
 			invoker0.Invoke(default);
@@ -323,8 +315,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void HealthTextLObserver_op_Implicit()
 		{
 			Object obj0 = null;
-			bool obj1 = default;
-			obj1 = (bool)obj0;
+			_ = (bool)obj0;
 			var invoker0 = new StaticFunctionInvoker<Object, bool>(default);
 			invoker0.Invoke(default, obj0);
 			invoker0.Invoke(default);
@@ -356,8 +347,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void HealthTextRObserver_op_Implicit()
 		{
 			Object obj0 = null;
-			bool obj1 = default;
-			obj1 = (bool)obj0;
+			_ = (bool)obj0;
 			var invoker0 = new StaticFunctionInvoker<Object, bool>(default);
 			invoker0.Invoke(default, obj0);
 			invoker0.Invoke(default);
@@ -389,8 +379,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void HearthLObserver_op_Implicit()
 		{
 			Object obj0 = null;
-			bool obj1 = default;
-			obj1 = (bool)obj0;
+			_ = (bool)obj0;
 			var invoker0 = new StaticFunctionInvoker<Object, bool>(default);
 			invoker0.Invoke(default, obj0);
 			invoker0.Invoke(default);
@@ -422,8 +411,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void HearthRObserver_op_Implicit()
 		{
 			Object obj0 = null;
-			bool obj1 = default;
-			obj1 = (bool)obj0;
+			_ = (bool)obj0;
 			var invoker0 = new StaticFunctionInvoker<Object, bool>(default);
 			invoker0.Invoke(default, obj0);
 			invoker0.Invoke(default);
@@ -455,8 +443,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void MainCameraObserver_op_Implicit()
 		{
 			Object obj0 = null;
-			bool obj1 = default;
-			obj1 = (bool)obj0;
+			_ = (bool)obj0;
 			var invoker0 = new StaticFunctionInvoker<Object, bool>(default);
 			invoker0.Invoke(default, obj0);
 			invoker0.Invoke(default);
@@ -488,8 +475,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void BorderHandler_op_Implicit()
 		{
 			Object obj0 = null;
-			bool obj1 = default;
-			obj1 = (bool)obj0;
+			_ = (bool)obj0;
 			var invoker0 = new StaticFunctionInvoker<Object, bool>(default);
 			invoker0.Invoke(default, obj0);
 			invoker0.Invoke(default);
@@ -521,8 +507,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void grenadeProduct_op_Implicit()
 		{
 			Object obj0 = null;
-			bool obj1 = default;
-			obj1 = (bool)obj0;
+			_ = (bool)obj0;
 			var invoker0 = new StaticFunctionInvoker<Object, bool>(default);
 			invoker0.Invoke(default, obj0);
 			invoker0.Invoke(default);
@@ -554,8 +539,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void P1LifeHandler_op_Implicit()
 		{
 			Object obj0 = null;
-			bool obj1 = default;
-			obj1 = (bool)obj0;
+			_ = (bool)obj0;
 			var invoker0 = new StaticFunctionInvoker<Object, bool>(default);
 			invoker0.Invoke(default, obj0);
 			invoker0.Invoke(default);
@@ -587,8 +571,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void P2Cursor_op_Implicit()
 		{
 			Object obj0 = null;
-			bool obj1 = default;
-			obj1 = (bool)obj0;
+			_ = (bool)obj0;
 			var invoker0 = new StaticFunctionInvoker<Object, bool>(default);
 			invoker0.Invoke(default, obj0);
 			invoker0.Invoke(default);
@@ -620,8 +603,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void P2LifeHandler_op_Implicit()
 		{
 			Object obj0 = null;
-			bool obj1 = default;
-			obj1 = (bool)obj0;
+			_ = (bool)obj0;
 			var invoker0 = new StaticFunctionInvoker<Object, bool>(default);
 			invoker0.Invoke(default, obj0);
 			invoker0.Invoke(default);
@@ -653,8 +635,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Player2Input_op_Implicit()
 		{
 			Object obj0 = null;
-			bool obj1 = default;
-			obj1 = (bool)obj0;
+			_ = (bool)obj0;
 			var invoker0 = new StaticFunctionInvoker<Object, bool>(default);
 			invoker0.Invoke(default, obj0);
 			invoker0.Invoke(default);
@@ -690,8 +671,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Player2Move_op_Implicit()
 		{
 			Object obj0 = null;
-			bool obj1 = default;
-			obj1 = (bool)obj0;
+			_ = (bool)obj0;
 			var invoker0 = new StaticFunctionInvoker<Object, bool>(default);
 			invoker0.Invoke(default, obj0);
 			invoker0.Invoke(default);
